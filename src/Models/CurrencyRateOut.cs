@@ -8,5 +8,5 @@ namespace Lorvelix.Public.Models
         public required string CurrencyCode { get; init; }
 
         public required decimal Value { get; init; }
-    };
+    }
 }

@@ -10,5 +10,5 @@ namespace Lorvelix.Public.Models
         /// Required, so a rate without an earlier reading still needs its delta set explicitly.
         /// </summary>
         public required decimal Delta { get; init; }
-    };
+    }
 }
